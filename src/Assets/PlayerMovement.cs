@@ -25,8 +25,6 @@ public class PlayerMovement : MonoBehaviour
             temp.x = minX;
         }
 
-        transform.position = temp;
-
         if (temp.x > maxX)
         {
             temp.x = maxX;
